@@ -38,6 +38,5 @@ namespace UnityEngine
 			foreach (var component in components)
 				component.GetType().GetMethod(methodName, NonPublic | Instance)?.Invoke(component, value);
 		}
-
 	}
 }
